@@ -55,8 +55,8 @@ namespace Infragistics.Controls.Description
 		#region Register
 		/// <summary>
 		/// The string "TreemapNodeStyle" must match the Type property of
-		/// TreemapNodeStyleDescription. TreemapDescriptionMetadata.EnsureMetadata does not call
-		/// this Register method.
+		/// TreemapNodeStyleDescription. TreemapDescriptionMetadata.EnsureMetadata reaches it through
+		/// TreemapNodeStylingEventArgsDescriptionMetadata, on that class's first fill.
 		/// </summary>
 		public static void Register(TypeDescriptionContext context)
         {
