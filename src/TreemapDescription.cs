@@ -18,10 +18,6 @@ namespace Infragistics.Controls.Description
     {
         #region Private Members 
 
-		/// <summary>
-		/// Colour and brush settings are kept as strings here. Their metadata entries type them as
-		/// "Brush", so conversion happens where the metadata is read, not in this class.
-		/// </summary>
 		private string _valueMemberPath;
         private string _rootTitle;
         private string _breadcrumbSequence;
@@ -47,6 +43,10 @@ namespace Infragistics.Controls.Description
 		private int _fillScaleLogarithmBase;			
 		private double _fillScaleMinimumValue;			
 		private double _fillScaleMaximumValue;			
+        /// <summary>
+        /// Colour and brush settings are kept as strings here. Their metadata entries type them as
+        /// "Brush", so conversion happens where the metadata is read, not in this class.
+        /// </summary>
         private string _headerHoverBackground;
         private string _headerBackground;
         private string _headerTextColor;
